@@ -75,6 +75,9 @@ public sealed class LoginForm : Form
 	{
 		// Each click starts a new thread, so the network call never blocks the UI thread.
 		loginThread = new Thread(Login);
+		// A background thread: the worker's last Invoke can outlive the dialog (it never returns
+		// under Mono once the dialog's loop has ended), and must not keep the program running.
+		loginThread.IsBackground = true;
 		loginThread.Start();
 	}
 

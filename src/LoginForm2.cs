@@ -76,6 +76,9 @@ public sealed partial class LoginForm2 : Form
 		// The connection runs on a worker thread so the dialog stays responsive. UI access from
 		// Login goes through Invoke.
 		loginThread = new Thread(Login);
+		// A background thread: the worker's last Invoke can outlive the dialog (it never returns
+		// under Mono once the dialog's loop has ended), and must not keep the program running.
+		loginThread.IsBackground = true;
 		loginThread.Start();
 	}
 
@@ -280,5 +283,16 @@ public sealed partial class LoginForm2 : Form
 		public WebException Error;
 
 		public LoginForm2 Owner;
+
+		// Runs on the UI thread: shows the connection error, then clears both credential fields.
+		internal void fw()
+		{
+			if (MessageBox.Show(Owner, Error.Message, ResourceNameDecoder.arf(-211792748), MessageBoxButtons.OK, MessageBoxIcon.Hand) == DialogResult.OK)
+			{
+				Owner.userNameTextBox.Text = string.Empty;
+				Owner.passwordTextBox.Text = string.Empty;
+				Owner.userNameTextBox.Focus();
+			}
+		}
 	}
 }

@@ -152,7 +152,7 @@ public sealed class ExportDialog : Form
 			}
 			else if (htmlRadioButton.Checked)
 			{
-				ConversionForm cv3 = new ConversionForm(messages, versionComboBox.Text, text, "MSG");
+				ConversionForm cv3 = new ConversionForm(messages, versionComboBox.Text, text, "HTML");
 				cv3.ShowDialog();
 			}
 			else if (emlRadioButton.Checked)
@@ -162,7 +162,7 @@ public sealed class ExportDialog : Form
 			}
 			else if (msgRadioButton.Checked)
 			{
-				ConversionForm cv5 = new ConversionForm(messages, versionComboBox.Text, text, "HTML");
+				ConversionForm cv5 = new ConversionForm(messages, versionComboBox.Text, text, "MSG");
 				cv5.ShowDialog();
 			}
 			else

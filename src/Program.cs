@@ -29,11 +29,11 @@ internal static class Program
 		}
 		else if (args[0] == "/exchange")
 		{
-			using (LoginForm2 loginForm2 = new LoginForm2())
+			using (ExchangeServerLoginForm exchangeServerLoginForm = new ExchangeServerLoginForm())
 			{
-				if (loginForm2.ShowDialog() == DialogResult.OK)
+				if (exchangeServerLoginForm.ShowDialog() == DialogResult.OK)
 				{
-					Console.WriteLine(loginForm2.GetUserName());
+					Console.WriteLine(exchangeServerLoginForm.GetUserName());
 				}
 			}
 		}

@@ -23,7 +23,7 @@ public class DialogTests
 	[Fact]
 	public void ExchangeSignInHandsBackClientAndUserName()
 	{
-		using (LoginForm2 form = new LoginForm2())
+		using (ExchangeServerLoginForm form = new ExchangeServerLoginForm())
 		{
 			Ui.Field<TextBox>(form, "serverTextBox").Text = "mail.example.test";
 			Ui.Field<TextBox>(form, "userNameTextBox").Text = "admin";
@@ -38,7 +38,7 @@ public class DialogTests
 	[Fact]
 	public void ExchangeSignInWithEmptyServerStopsBeforeSigningIn()
 	{
-		using (LoginForm2 form = new LoginForm2())
+		using (ExchangeServerLoginForm form = new ExchangeServerLoginForm())
 		{
 			Ui.Field<TextBox>(form, "userNameTextBox").Text = "admin";
 			Ui.Field<TextBox>(form, "passwordTextBox").Text = "secret";

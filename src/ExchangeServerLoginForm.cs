@@ -7,7 +7,7 @@ using System.Windows.Forms;
 using Aspose.Email.Clients.Exchange;
 using Aspose.Email.Clients.Exchange.WebService;
 
-public sealed partial class LoginForm2 : Form
+public sealed partial class ExchangeServerLoginForm : Form
 {
 	private IEWSClient ewsClient;
 
@@ -35,7 +35,7 @@ public sealed partial class LoginForm2 : Form
 
 	private TextBox serverTextBox;
 
-	public LoginForm2()
+	public ExchangeServerLoginForm()
 	{
 		InitializeComponent();
 		SetLoginSucceeded(false);
@@ -122,7 +122,7 @@ public sealed partial class LoginForm2 : Form
 			context.Owner = this;
 			WebException error = ex;
 			context.Error = error;
-			Invoke(new MethodInvoker(context.fw));
+			Invoke(new MethodInvoker(context.ShowError));
 		}
 		catch (Exception)
 		{
@@ -140,7 +140,7 @@ public sealed partial class LoginForm2 : Form
 
 	private void InitializeComponent()
 	{
-		ComponentResourceManager resources = new ComponentResourceManager(typeof(LoginForm2));
+		ComponentResourceManager resources = new ComponentResourceManager(typeof(ExchangeServerLoginForm));
 		loadingPictureBox = new PictureBox();
 		passwordLabel = new Label();
 		userNameLabel = new Label();
@@ -282,10 +282,10 @@ public sealed partial class LoginForm2 : Form
 	{
 		public WebException Error;
 
-		public LoginForm2 Owner;
+		public ExchangeServerLoginForm Owner;
 
 		// Runs on the UI thread: shows the connection error, then clears both credential fields.
-		internal void fw()
+		internal void ShowError()
 		{
 			if (MessageBox.Show(Owner, Error.Message, ResourceNameDecoder.arf(-211792748), MessageBoxButtons.OK, MessageBoxIcon.Hand) == DialogResult.OK)
 			{

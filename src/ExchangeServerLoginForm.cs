@@ -215,7 +215,7 @@ public sealed partial class ExchangeServerLoginForm : Form
 		AutoScaleDimensions = new SizeF(6f, 13f);
 		AutoScaleMode = AutoScaleMode.Font;
 		BackColor = Color.White;
-		BackgroundImage = ImageResources.GetBitmap034();
+		BackgroundImage = ImageResources.GetExchangeServerLoginBackground();
 		ClientSize = new Size(729, 348);
 		Controls.Add(serverLabel);
 		Controls.Add(serverTextBox);

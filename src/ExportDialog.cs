@@ -69,12 +69,12 @@ public sealed class ExportDialog : Form
 
 	private void BrowsePictureBox_MouseEnter(object sender, EventArgs e)
 	{
-		browsePictureBox.Image = ImageResources.GetBitmap039();
+		browsePictureBox.Image = ImageResources.GetBrowseHoverImage();
 	}
 
 	private void BrowsePictureBox_MouseLeave(object sender, EventArgs e)
 	{
-		browsePictureBox.Image = ImageResources.GetBitmap038();
+		browsePictureBox.Image = ImageResources.GetBrowseImage();
 	}
 
 	private void BrowsePictureBox_Click(object sender, EventArgs e)
@@ -271,7 +271,7 @@ public sealed class ExportDialog : Form
 		destinationGroupBox.TabIndex = 23;
 		destinationGroupBox.TabStop = false;
 		destinationGroupBox.Text = "Destination";
-		browsePictureBox.Image = ImageResources.GetBitmap038();
+		browsePictureBox.Image = ImageResources.GetBrowseImage();
 		browsePictureBox.Location = new Point(561, 22);
 		browsePictureBox.Margin = new System.Windows.Forms.Padding(4, 3, 4, 3);
 		browsePictureBox.Name = "pictureBox2";
@@ -363,7 +363,7 @@ public sealed class ExportDialog : Form
 		nextButton.FlatStyle = FlatStyle.Flat;
 		nextButton.Font = new Font("Microsoft Sans Serif", 9.75f, FontStyle.Regular, GraphicsUnit.Point, 0);
 		nextButton.ForeColor = Color.White;
-		nextButton.Image = ImageResources.GetBitmap036();
+		nextButton.Image = ImageResources.GetNextButtonImage();
 		nextButton.ImageAlign = ContentAlignment.MiddleRight;
 		nextButton.Location = new Point(529, 340);
 		nextButton.Name = "bntnext";

@@ -197,7 +197,7 @@ internal sealed class ImageResources
     return (Bitmap) GetResourceManager().GetObject(ResourceNameDecoder.arf(-211801605), culture);
   }
 
-  internal static Bitmap GetBitmap034()
+  internal static Bitmap GetExchangeServerLoginBackground()
   {
     return (Bitmap) GetResourceManager().GetObject(ResourceNameDecoder.arf(-211801841), culture);
   }
@@ -207,7 +207,7 @@ internal sealed class ImageResources
     return (Bitmap) GetResourceManager().GetObject(ResourceNameDecoder.arf(-211801826), culture);
   }
 
-  internal static Bitmap GetBitmap036()
+  internal static Bitmap GetNextButtonImage()
   {
     return (Bitmap) GetResourceManager().GetObject(ResourceNameDecoder.arf(-211801819), culture);
   }
@@ -217,12 +217,12 @@ internal sealed class ImageResources
     return (Bitmap) GetResourceManager().GetObject(ResourceNameDecoder.arf(-211801802), culture);
   }
 
-  internal static Bitmap GetBitmap038()
+  internal static Bitmap GetBrowseImage()
   {
     return (Bitmap) GetResourceManager().GetObject(ResourceNameDecoder.arf(-211786379), culture);
   }
 
-  internal static Bitmap GetBitmap039()
+  internal static Bitmap GetBrowseHoverImage()
   {
     return (Bitmap) GetResourceManager().GetObject(ResourceNameDecoder.arf(-211801795), culture);
   }
@@ -427,7 +427,7 @@ internal sealed class ImageResources
     return (Bitmap) GetResourceManager().GetObject(ResourceNameDecoder.arf(-211801219), culture);
   }
 
-  internal static Bitmap GetBitmap079()
+  internal static Bitmap GetOffice365LoginBackground()
   {
     return (Bitmap) GetResourceManager().GetObject(ResourceNameDecoder.arf(-211800949), culture);
   }

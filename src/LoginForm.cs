@@ -195,7 +195,7 @@ public sealed class LoginForm : Form
 		base.AutoScaleDimensions = new System.Drawing.SizeF(6f, 13f);
 		base.AutoScaleMode = AutoScaleMode.Font;
 		BackColor = Color.White;
-		BackgroundImage = ImageResources.GetBitmap079();
+		BackgroundImage = ImageResources.GetOffice365LoginBackground();
 		base.ClientSize = new Size(729, 348);
 		base.Controls.Add(loadingPictureBox);
 		base.Controls.Add(passwordLabel);

@@ -120,8 +120,7 @@ public sealed class ExportDialog : Form
 		// conversion starts.
 		if (licensing.MyLicense == null || licensing.MyLicense.IsDemo)
 		{
-			RegistrationForm registrationForm = new RegistrationForm();
-			registrationForm.ShowDialog();
+			new RegistrationForm().ShowDialog();
 			return;
 		}
 		// Re-enabled at the end on both the empty-folder path and the conversion path.
@@ -135,40 +134,34 @@ public sealed class ExportDialog : Form
 			// Output always goes to a "Converted" subfolder, e.g. "D:\Out" becomes
 			// "D:\Out\Converted". CreateDirectory does nothing if the folder already exists.
 			Directory.CreateDirectory(targetTextBox.Text + "\\Converted");
-			string text = targetTextBox.Text + "\\Converted";
+			string convertedFolder = targetTextBox.Text + "\\Converted";
 			// The checked radio button picks the format string. With none of the listed buttons
 			// checked, PST is used.
 			if (allRadioButton.Checked)
 			{
 				// The combo box text is passed exactly as displayed, e.g. "English Language Format
 				// (ansi)", not as an index.
-				ConversionForm cv = new ConversionForm(messages, versionComboBox.Text, text, "All");
-				cv.ShowDialog();
+				new ConversionForm(messages, versionComboBox.Text, convertedFolder, "All").ShowDialog();
 			}
 			else if (csvRadioButton.Checked)
 			{
-				ConversionForm cv2 = new ConversionForm(messages, versionComboBox.Text, text, "CSV");
-				cv2.ShowDialog();
+				new ConversionForm(messages, versionComboBox.Text, convertedFolder, "CSV").ShowDialog();
 			}
 			else if (htmlRadioButton.Checked)
 			{
-				ConversionForm cv3 = new ConversionForm(messages, versionComboBox.Text, text, "HTML");
-				cv3.ShowDialog();
+				new ConversionForm(messages, versionComboBox.Text, convertedFolder, "HTML").ShowDialog();
 			}
 			else if (emlRadioButton.Checked)
 			{
-				ConversionForm cv4 = new ConversionForm(messages, versionComboBox.Text, text, "EML");
-				cv4.ShowDialog();
+				new ConversionForm(messages, versionComboBox.Text, convertedFolder, "EML").ShowDialog();
 			}
 			else if (msgRadioButton.Checked)
 			{
-				ConversionForm cv5 = new ConversionForm(messages, versionComboBox.Text, text, "MSG");
-				cv5.ShowDialog();
+				new ConversionForm(messages, versionComboBox.Text, convertedFolder, "MSG").ShowDialog();
 			}
 			else
 			{
-				ConversionForm cv6 = new ConversionForm(messages, versionComboBox.Text, text, "PST");
-				cv6.ShowDialog();
+				new ConversionForm(messages, versionComboBox.Text, convertedFolder, "PST").ShowDialog();
 			}
 			// Reached only after the modal ConversionForm has closed.
 			Close();
@@ -243,7 +236,7 @@ public sealed class ExportDialog : Form
 		versionLabel.Text = "Please select appropriate destination version:";
 		versionComboBox.Font = new Font("Microsoft Sans Serif", 9.25f);
 		versionComboBox.FormattingEnabled = true;
-		versionComboBox.Items.AddRange(new object[8]
+		versionComboBox.Items.AddRange(new object[]
 		{
 			"English Language Format (ansi)",
 			"Spanish Language Format (Unicode)",

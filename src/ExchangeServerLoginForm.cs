@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Net;
 using System.Threading;
 using System.Windows.Forms;
-using Aspose.Email.Clients.Exchange;
 using Aspose.Email.Clients.Exchange.WebService;
 
 public sealed partial class ExchangeServerLoginForm : Form
@@ -99,7 +98,7 @@ public sealed partial class ExchangeServerLoginForm : Form
 			SetEwsClient(EWSClient.GetEWSClient(ResourceNameDecoder.arf(-211793073) + serverTextBox.Text + ResourceNameDecoder.arf(-211793058), credential));
 			if (GetEwsClient() != null)
 			{
-				((IExchangeClientBase)GetEwsClient()).Timeout = 1000000;
+				GetEwsClient().Timeout = 1000000;
 				SetUserName(userNameTextBox.Text);
 				// Setting OK closes a modally shown dialog, so the caller can then read the client
 				// and the user name stored above.
@@ -120,8 +119,7 @@ public sealed partial class ExchangeServerLoginForm : Form
 			// thread.
 			ConnectionErrorContext context = new ConnectionErrorContext();
 			context.Owner = this;
-			WebException error = ex;
-			context.Error = error;
+			context.Error = ex;
 			Invoke(new MethodInvoker(context.ShowError));
 		}
 		catch (Exception)
@@ -176,7 +174,7 @@ public sealed partial class ExchangeServerLoginForm : Form
 		userNameLabel.Size = new Size(42, 17);
 		userNameLabel.TabIndex = 51;
 		userNameLabel.Text = ResourceNameDecoder.arf(-211792683);
-		passwordTextBox.Font = new Font(ResourceNameDecoder.arf(-211785563), 11.25f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
+		passwordTextBox.Font = new Font(ResourceNameDecoder.arf(-211785563), 11.25f, FontStyle.Regular, GraphicsUnit.Point, 0);
 		passwordTextBox.Location = new Point(422, 234);
 		passwordTextBox.Name = ResourceNameDecoder.arf(-211792679);
 		passwordTextBox.PasswordChar = '*';
@@ -193,7 +191,7 @@ public sealed partial class ExchangeServerLoginForm : Form
 		loginButton.Text = ResourceNameDecoder.arf(-211792889);
 		loginButton.UseVisualStyleBackColor = false;
 		loginButton.Click += loginButton_Click;
-		userNameTextBox.Font = new Font(ResourceNameDecoder.arf(-211785563), 11.25f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
+		userNameTextBox.Font = new Font(ResourceNameDecoder.arf(-211785563), 11.25f, FontStyle.Regular, GraphicsUnit.Point, 0);
 		userNameTextBox.Location = new Point(422, 181);
 		userNameTextBox.Name = ResourceNameDecoder.arf(-211792887);
 		userNameTextBox.Size = new Size(275, 24);
@@ -206,7 +204,7 @@ public sealed partial class ExchangeServerLoginForm : Form
 		serverLabel.Size = new Size(50, 17);
 		serverLabel.TabIndex = 55;
 		serverLabel.Text = ResourceNameDecoder.arf(-211792856);
-		serverTextBox.Font = new Font(ResourceNameDecoder.arf(-211785563), 11.25f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
+		serverTextBox.Font = new Font(ResourceNameDecoder.arf(-211785563), 11.25f, FontStyle.Regular, GraphicsUnit.Point, 0);
 		serverTextBox.Location = new Point(422, 126);
 		serverTextBox.Name = ResourceNameDecoder.arf(-211792835);
 		serverTextBox.Size = new Size(275, 24);

@@ -83,8 +83,12 @@ public sealed class LoginForm : Form
 
 	private void Login()
 	{
-		// Invoke runs each UI step on the UI thread and waits for it to finish.
-		Invoke(new MethodInvoker(ValidateInput));
+		// Invoke runs each UI step on the UI thread and waits for it to finish. When a field is
+		// empty, the worker exits before the loading image is shown.
+		if (!(bool)Invoke(new Func<bool>(ValidateInput)))
+		{
+			return;
+		}
 		try
 		{
 			Invoke(new MethodInvoker(ShowLoading));
@@ -217,16 +221,19 @@ public sealed class LoginForm : Form
 		PerformLayout();
 	}
 
-	private void ValidateInput()
+	private bool ValidateInput()
 	{
 		if (userNameTextBox.Text == null || userNameTextBox.Text == string.Empty)
 		{
 			MessageBox.Show(this, "Please enter Email id", "Login Failed!", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+			return false;
 		}
 		else if (passwordTextBox.Text == null || passwordTextBox.Text == string.Empty)
 		{
 			MessageBox.Show(this, "Please enter password", "Login Failed!", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+			return false;
 		}
+		return true;
 	}
 
 	private void ShowLoading()

@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System.IO;
+using System.Threading;
 using System.Windows.Forms;
 using Aspose.Email.Mapi;
 using Xunit;
@@ -17,6 +18,28 @@ public class DialogTests
 			Assert.Equal(DialogResult.OK, form.ShowDialog());
 			Assert.Equal(1000000, form.GetClient().Timeout);
 			Assert.Equal("user@example.com", form.GetUserName());
+		}
+	}
+
+	[Fact]
+	public void Office365SignInWithEmptyPasswordStopsBeforeSigningIn()
+	{
+		using (LoginForm form = new LoginForm())
+		{
+			Ui.Field<TextBox>(form, "userNameTextBox").Text = "user@example.com";
+			bool signInStopped = false;
+			Ui.When(f => f == form, f => Ui.Field<Button>(f, "nextButton").PerformClick());
+			Ui.When(f => f != form, f =>
+			{
+				f.DialogResult = DialogResult.OK;
+				Ui.When(g => g == form, g =>
+				{
+					signInStopped = Ui.Field<Thread>(g, "loginThread").Join(1000);
+					g.DialogResult = DialogResult.Cancel;
+				});
+			});
+			Assert.Equal(DialogResult.Cancel, form.ShowDialog());
+			Assert.True(signInStopped);
 		}
 	}
 

@@ -92,14 +92,22 @@ public sealed partial class ExchangeServerLoginForm : Form
 		try
 		{
 			Invoke(new MethodInvoker(ShowProgress));
-			NetworkCredential credential = new NetworkCredential(userNameTextBox.Text, passwordTextBox.Text, string.Empty);
+			// The fields are read on the UI thread, which owns them.
+			NetworkCredential credential = (NetworkCredential)Invoke(new Func<NetworkCredential>(delegate
+			{
+				return new NetworkCredential(userNameTextBox.Text, passwordTextBox.Text, string.Empty);
+			}));
+			string server = (string)Invoke(new Func<string>(delegate
+			{
+				return serverTextBox.Text;
+			}));
 			// The entered server text is wrapped between two fixed pieces to form the service
 			// address.
-			SetEwsClient(EWSClient.GetEWSClient(ResourceNameDecoder.arf(-211793073) + serverTextBox.Text + ResourceNameDecoder.arf(-211793058), credential));
+			SetEwsClient(EWSClient.GetEWSClient(ResourceNameDecoder.arf(-211793073) + server + ResourceNameDecoder.arf(-211793058), credential));
 			if (GetEwsClient() != null)
 			{
 				GetEwsClient().Timeout = 1000000;
-				SetUserName(userNameTextBox.Text);
+				SetUserName(credential.UserName);
 				// Setting OK closes a modally shown dialog, so the caller can then read the client
 				// and the user name stored above.
 				DialogResult = DialogResult.OK;

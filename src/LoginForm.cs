@@ -92,13 +92,17 @@ public sealed class LoginForm : Form
 		try
 		{
 			Invoke(new MethodInvoker(ShowLoading));
-			NetworkCredential credentials = new NetworkCredential(userNameTextBox.Text, passwordTextBox.Text, string.Empty);
+			// The fields are read on the UI thread, which owns them.
+			NetworkCredential credentials = (NetworkCredential)Invoke(new Func<NetworkCredential>(delegate
+			{
+				return new NetworkCredential(userNameTextBox.Text, passwordTextBox.Text, string.Empty);
+			}));
 			SetClient(EWSClient.GetEWSClient("https://outlook.office365.com/", credentials));
 			if (GetClient() != null)
 			{
 				// Timeout is in milliseconds, so 1000000 is about 16.7 minutes.
 				GetClient().Timeout = 1000000;
-				SetUserName(userNameTextBox.Text);
+				SetUserName(credentials.UserName);
 				// Setting DialogResult closes the form when it is shown modally.
 				base.DialogResult = DialogResult.OK;
 			}

@@ -121,17 +121,14 @@ public sealed partial class ExchangeServerLoginForm : Form
 			}
 			Invoke(new MethodInvoker(HideProgress));
 		}
-		catch (WebException ex)
+		catch (Exception ex)
 		{
-			// The form and the exception are captured so the error can be handled on the UI
-			// thread.
+			// The form and the exception, a WebException or another, are captured so the error
+			// can be handled on the UI thread.
 			ConnectionErrorContext context = new ConnectionErrorContext();
 			context.Owner = this;
 			context.Error = ex;
 			Invoke(new MethodInvoker(context.ShowError));
-		}
-		catch (Exception)
-		{
 		}
 	}
 
@@ -286,11 +283,12 @@ public sealed partial class ExchangeServerLoginForm : Form
 
 	private sealed partial class ConnectionErrorContext
 	{
-		public WebException Error;
+		public Exception Error;
 
 		public ExchangeServerLoginForm Owner;
 
-		// Runs on the UI thread: shows the connection error, then clears both credential fields.
+		// Runs on the UI thread: shows the connection error, then clears both credential fields
+		// and hides the progress image.
 		internal void ShowError()
 		{
 			if (MessageBox.Show(Owner, Error.Message, ResourceNameDecoder.arf(-211792748), MessageBoxButtons.OK, MessageBoxIcon.Hand) == DialogResult.OK)
@@ -299,6 +297,7 @@ public sealed partial class ExchangeServerLoginForm : Form
 				Owner.passwordTextBox.Text = string.Empty;
 				Owner.userNameTextBox.Focus();
 			}
+			Owner.HideProgress();
 		}
 	}
 }

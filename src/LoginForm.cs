@@ -113,10 +113,10 @@ public sealed class LoginForm : Form
 			}
 			Invoke(new MethodInvoker(HideLoading));
 		}
-		catch (WebException ex)
+		catch (Exception ex)
 		{
-			// On a WebException, both fields are cleared on the UI thread after the message is
-			// acknowledged.
+			// On any error, a WebException or another, both fields are cleared on the UI thread
+			// after the message is acknowledged, and the loading image is hidden.
 			Invoke(new MethodInvoker(delegate
 			{
 				if (MessageBox.Show(this, ex.Message, "Login Failed!", MessageBoxButtons.OK, MessageBoxIcon.Hand) == DialogResult.OK)
@@ -125,10 +125,8 @@ public sealed class LoginForm : Form
 					passwordTextBox.Text = string.Empty;
 					userNameTextBox.Focus();
 				}
+				HideLoading();
 			}));
-		}
-		catch (Exception)
-		{
 		}
 	}
 

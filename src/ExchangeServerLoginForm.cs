@@ -114,7 +114,10 @@ public sealed partial class ExchangeServerLoginForm : Form
 			}
 			else
 			{
-				MessageBox.Show(this, ResourceNameDecoder.arf(-211793033), ResourceNameDecoder.arf(-211792748), MessageBoxButtons.OK, MessageBoxIcon.Hand);
+				Invoke(new MethodInvoker(delegate
+				{
+					MessageBox.Show(this, ResourceNameDecoder.arf(-211793033), ResourceNameDecoder.arf(-211792748), MessageBoxButtons.OK, MessageBoxIcon.Hand);
+				}));
 				// A null client clears both credential fields and keeps the dialog open for
 				// another attempt.
 				Invoke(new MethodInvoker(ResetCredentials));

@@ -108,7 +108,10 @@ public sealed class LoginForm : Form
 			}
 			else
 			{
-				MessageBox.Show(this, "Please enter correct login credentials.", "Login Failed!", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+				Invoke(new MethodInvoker(delegate
+				{
+					MessageBox.Show(this, "Please enter correct login credentials.", "Login Failed!", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+				}));
 				Invoke(new MethodInvoker(ResetCredentials));
 			}
 			Invoke(new MethodInvoker(HideLoading));

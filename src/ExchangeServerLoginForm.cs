@@ -73,7 +73,11 @@ public sealed partial class ExchangeServerLoginForm : Form
 	private void loginButton_Click(object sender, EventArgs e)
 	{
 		// The connection runs on a worker thread so the dialog stays responsive. UI access from
-		// Login goes through Invoke.
+		// Login goes through Invoke. While a sign-in still runs, a click starts no second one.
+		if (loginThread != null && loginThread.IsAlive)
+		{
+			return;
+		}
 		loginThread = new Thread(Login);
 		// A background thread: the worker's last Invoke can outlive the dialog (it never returns
 		// under Mono once the dialog's loop has ended), and must not keep the program running.

@@ -73,7 +73,12 @@ public sealed class LoginForm : Form
 
 	private void NextButton_Click(object sender, EventArgs e)
 	{
-		// Each click starts a new thread, so the network call never blocks the UI thread.
+		// A click starts a new thread, so the network call never blocks the UI thread. While a
+		// sign-in still runs, a click starts no second one.
+		if (loginThread != null && loginThread.IsAlive)
+		{
+			return;
+		}
 		loginThread = new Thread(Login);
 		// A background thread: the worker's last Invoke can outlive the dialog (it never returns
 		// under Mono once the dialog's loop has ended), and must not keep the program running.

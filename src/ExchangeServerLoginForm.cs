@@ -128,7 +128,7 @@ public sealed partial class ExchangeServerLoginForm : Form
 			}
 			Invoke(new MethodInvoker(HideProgress));
 		}
-		catch (Exception ex)
+		catch (Exception ex) when (IsHandleCreated)
 		{
 			// The form and the exception, a WebException or another, are captured so the error
 			// can be handled on the UI thread.
@@ -136,6 +136,11 @@ public sealed partial class ExchangeServerLoginForm : Form
 			context.Owner = this;
 			context.Error = ex;
 			Invoke(new MethodInvoker(context.ShowError));
+		}
+		catch (Exception)
+		{
+			// Once the dialog is gone, as after a sign-in that closed it, there is nothing left
+			// to show an error on.
 		}
 	}
 

@@ -121,7 +121,7 @@ public sealed class LoginForm : Form
 			}
 			Invoke(new MethodInvoker(HideLoading));
 		}
-		catch (Exception ex)
+		catch (Exception ex) when (IsHandleCreated)
 		{
 			// On any error, a WebException or another, both fields are cleared on the UI thread
 			// after the message is acknowledged, and the loading image is hidden.
@@ -135,6 +135,11 @@ public sealed class LoginForm : Form
 				}
 				HideLoading();
 			}));
+		}
+		catch (Exception)
+		{
+			// Once the dialog is gone, as after a sign-in that closed it, there is nothing left
+			// to show an error on.
 		}
 	}
 
